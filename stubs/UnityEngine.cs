@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine: the sources use nothing in it.
+namespace UnityEngine { }
